@@ -32,6 +32,8 @@ public class GSConfig : MonoBehaviour
 	
 	void Start () 
 	{
+		GPGManager.authenticationSucceededEvent += authenticationSucceededEvent;
+		PlayGameServices.authenticate();
 	}
 	
 	// Update is called once per frame
@@ -41,6 +43,7 @@ public class GSConfig : MonoBehaviour
 	
 	void OnDisable()
 	{
+		GPGManager.authenticationSucceededEvent -= authenticationSucceededEvent;
 	}
 	
 	private void authenticationSucceededEvent (string param) 
