@@ -8,5 +8,6 @@ public static class Example
 	{
 		typeof(GSConfig).GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(new GSConfig(), null);
 		Console.WriteLine("signed in: " + GSConfig.isSignG);
+		GSConfig.checkAchievments();
 	}
 }

@@ -54,6 +54,8 @@ public class GSConfig : MonoBehaviour
 
 	public static void checkAchievments() 
 	{
+		if (isSignG)
+			PlayGameServices.showAchievements();
 	}
 
 

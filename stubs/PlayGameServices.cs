@@ -14,4 +14,10 @@ public class PlayGameServices
 	{
 		GPGManager.authenticationSucceededEvent?.Invoke(Environment.UserName);
 	}
+
+	// stands for the plug-in's achievements screen
+	public static void showAchievements()
+	{
+		Console.WriteLine("achievements shown");
+	}
 }
